@@ -17,10 +17,10 @@ public class Barrier_texture : MonoBehaviour
 	{
         // The scale is a copied struct, so each edit must be assigned back to reach the material.
         Vector2 scale = this.gameObject.renderer.material.mainTextureScale;
-        scale.x = (float)this.Tiling_x;
+        scale.x = this.Tiling_x;
         this.gameObject.renderer.material.mainTextureScale = scale;
         scale = this.gameObject.renderer.material.mainTextureScale;
-        scale.y = (float)this.Tiling_y;
+        scale.y = this.Tiling_y;
         this.gameObject.renderer.material.mainTextureScale = scale;
 	}
 }

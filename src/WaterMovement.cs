@@ -24,10 +24,10 @@ public class WaterMovement : MonoBehaviour
 	{
         // mainTextureScale returns a struct copy, so each change must be assigned back.
         Vector2 scale = this.gameObject.renderer.material.mainTextureScale;
-        scale.x = (float)this.Tiling_x;
+        scale.x = this.Tiling_x;
         this.gameObject.renderer.material.mainTextureScale = scale;
         scale = this.gameObject.renderer.material.mainTextureScale;
-        scale.y = (float)this.Tiling_y;
+        scale.y = this.Tiling_y;
         this.gameObject.renderer.material.mainTextureScale = scale;
 	}
 
@@ -37,7 +37,7 @@ public class WaterMovement : MonoBehaviour
 		{
 			float time = Time.time;
 			// Offset sweeps 0 to 15 and back; at speed 0.7, reaching 15 takes about 143 seconds.
-			float num = Mathf.PingPong(time * this.speed, (float)100) * 0.15f;
+			float num = Mathf.PingPong(time * this.speed, 100f) * 0.15f;
             this.gameObject.renderer.material.mainTextureOffset = new Vector2(num, num);
 		}
 	}
