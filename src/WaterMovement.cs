@@ -37,8 +37,8 @@ public class WaterMovement : MonoBehaviour
 		{
 			float time = Time.time;
 			// Offset sweeps 0 to 15 and back; at speed 0.7, reaching 15 takes about 143 seconds.
-			float num = Mathf.PingPong(time * this.speed, 100f) * 0.15f;
-            this.gameObject.renderer.material.mainTextureOffset = new Vector2(num, num);
+			float offset = Mathf.PingPong(time * this.speed, 100f) * 0.15f;
+            this.gameObject.renderer.material.mainTextureOffset = new Vector2(offset, offset);
 		}
 	}
 }
